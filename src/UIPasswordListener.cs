@@ -17,15 +17,16 @@ namespace Sysavo.ConcatPDF {
 
 		#region PasswordListener メンバ
 		public sbyte[] queryPassword(Object sender) {
-			PwdQueryDlg pwdQueryDlg = new PwdQueryDlg();
-			pwdQueryDlg.FilePath = filename;
-			if (pwdQueryDlg.ShowDialog() != DialogResult.OK) {
-				// Returning null on cancel supplies no password to the reader.
-				return null;
+			using (PwdQueryDlg pwdQueryDlg = new PwdQueryDlg()) {
+				pwdQueryDlg.FilePath = filename;
+				if (pwdQueryDlg.ShowDialog() != DialogResult.OK) {
+					// Returning null on cancel supplies no password to the reader.
+					return null;
+				}
+				// Each character of the password becomes one byte via getISOBytes, so characters
+				// outside Latin-1 do not survive as typed.
+				return com.lowagie.text.DocWriter.getISOBytes(pwdQueryDlg.Password);
 			}
-			// Each character of the password becomes one byte via getISOBytes, so characters
-			// outside Latin-1 do not survive as typed.
-			return com.lowagie.text.DocWriter.getISOBytes(pwdQueryDlg.Password);
 		}
 		#endregion
 	}
